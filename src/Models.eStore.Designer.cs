@@ -1,8 +1,17 @@
 using System;
 using System.ComponentModel;
+using System.Data.Metadata.Edm;
 using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
+
+[assembly: EdmSchemaAttribute()]
+[assembly: EdmRelationshipAttribute("eStore", "UserWishlist", "User", RelationshipMultiplicity.One, typeof(eStore.Models.User), "Wishlist", RelationshipMultiplicity.Many, typeof(eStore.Models.Wishlist))]
+[assembly: EdmRelationshipAttribute("eStore", "WishlistWishlistItem", "Wishlist", RelationshipMultiplicity.One, typeof(eStore.Models.Wishlist), "WishlistItem", RelationshipMultiplicity.Many, typeof(eStore.Models.WishlistItem))]
+[assembly: EdmRelationshipAttribute("eStore", "WishlistItemProduct", "WishlistItem", RelationshipMultiplicity.Many, typeof(eStore.Models.WishlistItem), "Product", RelationshipMultiplicity.One, typeof(eStore.Models.Product))]
+[assembly: EdmRelationshipAttribute("eStore", "UserOrder", "User", RelationshipMultiplicity.One, typeof(eStore.Models.User), "Order", RelationshipMultiplicity.Many, typeof(eStore.Models.Order))]
+[assembly: EdmRelationshipAttribute("eStore", "UserCart", "User", RelationshipMultiplicity.One, typeof(eStore.Models.User), "Cart", RelationshipMultiplicity.Many, typeof(eStore.Models.Cart))]
+[assembly: EdmRelationshipAttribute("eStore", "UserProductReview", "User", RelationshipMultiplicity.One, typeof(eStore.Models.User), "ProductReview", RelationshipMultiplicity.Many, typeof(eStore.Models.ProductReview))]
 
 namespace eStore.Models
 {
@@ -237,6 +246,110 @@ namespace eStore.Models
             }
         }
         #endregion
+    }
+    
+    [EdmEntityTypeAttribute(NamespaceName="eStore", Name="Product")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Product : EntityObject
+    {
+        private int _ProductId;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public int ProductId
+        {
+            get
+            {
+                return _ProductId;
+            }
+            set
+            {
+                if (_ProductId != value)
+                {
+                    ReportPropertyChanging("ProductId");
+                    _ProductId = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ProductId");
+                }
+            }
+        }
+    }
+    
+    [EdmEntityTypeAttribute(NamespaceName="eStore", Name="Order")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Order : EntityObject
+    {
+        private int _OrderId;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public int OrderId
+        {
+            get
+            {
+                return _OrderId;
+            }
+            set
+            {
+                if (_OrderId != value)
+                {
+                    ReportPropertyChanging("OrderId");
+                    _OrderId = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("OrderId");
+                }
+            }
+        }
+    }
+    
+    [EdmEntityTypeAttribute(NamespaceName="eStore", Name="Cart")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Cart : EntityObject
+    {
+        private int _CartId;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public int CartId
+        {
+            get
+            {
+                return _CartId;
+            }
+            set
+            {
+                if (_CartId != value)
+                {
+                    ReportPropertyChanging("CartId");
+                    _CartId = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("CartId");
+                }
+            }
+        }
+    }
+    
+    [EdmEntityTypeAttribute(NamespaceName="eStore", Name="ProductReview")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class ProductReview : EntityObject
+    {
+        private int _ProductReviewId;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public int ProductReviewId
+        {
+            get
+            {
+                return _ProductReviewId;
+            }
+            set
+            {
+                if (_ProductReviewId != value)
+                {
+                    ReportPropertyChanging("ProductReviewId");
+                    _ProductReviewId = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ProductReviewId");
+                }
+            }
+        }
     }
     #endregion
 }
